@@ -408,10 +408,8 @@ namespace Pretraga
             // outer pass.
             for (int i = 0; i < niz.GetUpperBound(0); i++)
             {
-                // Positions above the removed one move down by one to follow the list. A stored 0
-                // is skipped because it cannot be told apart from an empty slot, so an entry at
-                // list position 0 is never matched or shifted here.
-                if (niz[i] >= pp && niz[i] != 0)
+                // Positions above the removed one move down by one to follow the list.
+                if (niz[i] >= pp)
                 {
                     niz[i]--;
 

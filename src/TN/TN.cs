@@ -12,7 +12,7 @@ namespace TN
 		/// </summary>
 		public long TraziNiz(string Sta, ref int[] nizz, ref ListBox lst, ref int[] niz, ref bool cont, string prvi, ref int PP)
         {
-			for (int a = PP; a <= nizz.GetUpperBound(0); a++) {
+			for (int a = PP; a < nizz.GetUpperBound(0); a++) {
 				string b = lst.Items[niz[nizz[a]]].ToString().ToLower();
 				// PP wraps to 0 once it reaches the second-last slot, so the next call starts the
 				// bucket again from the top.
