@@ -304,10 +304,10 @@ namespace Pretraga
         public long Pocni(string Sta, ref ListBox Lista, bool cont)
         {
             // Must match the lower-casing in Indeks, or the search would pick a different bucket
-            // from the one the entry was stored in. An empty search text throws at the Substring
-            // below, because there is no catch here as there is in Indeks.
+            // from the one the entry was stored in. An empty search text gets the empty key, as
+            // in Indeks, and so searches the catch-all bucket that holds the empty rows.
             Sta = Sta.ToLower();
-            string prvo = Sta.Substring(0, 1);
+            string prvo = Sta.Length > 0 ? Sta.Substring(0, 1) : "";
 
             // PP is reset only when the text changes. Repeating the same text with PP kept lets
             // the sub-index continue after the previous hit instead of starting over.

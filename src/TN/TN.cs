@@ -12,6 +12,11 @@ namespace TN
 		/// </summary>
 		public long TraziNiz(string Sta, ref int[] nizz, ref ListBox lst, ref int[] niz, ref bool cont, string prvi, ref int PP)
         {
+			// After Brisi shrinks the bucket PP can stand past its end; the search then starts
+			// again from the top, as it does after the last slot.
+			if (PP >= nizz.GetUpperBound(0)) {
+				PP = 0;
+			}
 			for (int a = PP; a < nizz.GetUpperBound(0); a++) {
 				string b = lst.Items[niz[nizz[a]]].ToString().ToLower();
 				// PP wraps to 0 once it reaches the second-last slot, so the next call starts the

@@ -53,6 +53,8 @@ namespace Pretraga.Tests
         public void BrisiOfTheFirstRowDropsIt()
         {
             Dodaj("Apple", "apricot", "Apex");
+            Assert.Equal(0, t.Pocni("ap", ref lista, true));
+            Assert.Equal(1, t.Pocni("ap", ref lista, true));
             lista.Items.RemoveAt(0);
             t.Brisi(0);
             Assert.Equal(0, t.Pocni("ap", ref lista, true));
