@@ -19,11 +19,11 @@ namespace Pretraga
 
      
     // Objekti za slova
-         private Pretraga2.Trazenje aa = new Pretraga2.Trazenje();
          /// <summary>
          /// One sub-index per bucket: a to z, then digits 0 to 9, then numnum for every other first
          /// character. Each must stay paired with the position array of the same bucket below.
          /// </summary>
+         private Pretraga2.Trazenje aa = new Pretraga2.Trazenje();
          private Pretraga2.Trazenje bb = new Pretraga2.Trazenje();
          private Pretraga2.Trazenje cc = new Pretraga2.Trazenje();
          private Pretraga2.Trazenje dd = new Pretraga2.Trazenje();
@@ -71,12 +71,12 @@ namespace Pretraga
 
 
      // Nizovi sa pozicijom pocetka slova
-        private int[] a = new int[1]; private int[] b = new int[1]; private int[] c = new int[1]; private int[] d = new int[1];
         /// <summary>
         /// Each array keeps the list positions of its bucket's entries in insertion order, plus one
         /// trailing spare slot. A fresh array of length 1 holds no entries, and GetUpperBound(0)
         /// always equals the number of stored entries.
         /// </summary>
+        private int[] a = new int[1]; private int[] b = new int[1]; private int[] c = new int[1]; private int[] d = new int[1];
         private int[] e = new int[1]; private int[] f = new int[1]; private int[] g = new int[1]; private int[] h = new int[1];
         private int[] i = new int[1]; private int[] j = new int[1]; private int[] k = new int[1]; private int[] l = new int[1];
         private int[] m = new int[1]; private int[] n = new int[1]; private int[] o = new int[1]; private int[] p = new int[1];
