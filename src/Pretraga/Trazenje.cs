@@ -450,7 +450,7 @@ namespace Pretraga
         {
             // Bucket index of the removed entry from Brisanje, or -1 when this bucket did not hold
             // it.
-            int obj;
+            int mesto;
 
             // All 37 buckets are visited, never just the one that held the entry, because removing
             // a list row shifts positions stored in every bucket. The order 0 to 36 must keep each
@@ -461,119 +461,119 @@ namespace Pretraga
                 switch (index)
                 {
                     case 0:
-                        obj = Brisanje(ref a, PP);
+                        mesto = Brisanje(ref a, PP);
                         // The sub-index is only told to delete when this bucket actually held the
                         // removed position, and it receives the bucket index, not the list
                         // position.
-                        if (obj != -1) aa.Brisi(obj); break;
+                        if (mesto != -1) aa.Brisi(mesto); break;
                     case 1:
-                        obj = Brisanje(ref b, PP);
-                        if (obj != -1) bb.Brisi(obj); break;
+                        mesto = Brisanje(ref b, PP);
+                        if (mesto != -1) bb.Brisi(mesto); break;
                     case 2:
-                        obj = Brisanje(ref c, PP);
-                        if (obj != -1) cc.Brisi(obj); break;
+                        mesto = Brisanje(ref c, PP);
+                        if (mesto != -1) cc.Brisi(mesto); break;
                     case 3:
-                        obj = Brisanje(ref d, PP);
-                        if (obj != -1) dd.Brisi(obj); break;
+                        mesto = Brisanje(ref d, PP);
+                        if (mesto != -1) dd.Brisi(mesto); break;
                     case 4:
-                        obj = Brisanje(ref e, PP);
-                        if (obj != -1) ee.Brisi(obj); break;
+                        mesto = Brisanje(ref e, PP);
+                        if (mesto != -1) ee.Brisi(mesto); break;
                     case 5:
-                        obj = Brisanje(ref f, PP);
-                        if (obj != -1) ff.Brisi(obj); break;
+                        mesto = Brisanje(ref f, PP);
+                        if (mesto != -1) ff.Brisi(mesto); break;
                     case 6:
-                        obj = Brisanje(ref g, PP);
-                        if (obj != -1) gg.Brisi(obj); break;
+                        mesto = Brisanje(ref g, PP);
+                        if (mesto != -1) gg.Brisi(mesto); break;
                     case 7:
-                        obj = Brisanje(ref h, PP);
-                        if (obj != -1) hh.Brisi(obj); break;
+                        mesto = Brisanje(ref h, PP);
+                        if (mesto != -1) hh.Brisi(mesto); break;
                     case 8:
-                        obj = Brisanje(ref i, PP);
-                        if (obj != -1) ii.Brisi(obj); break;
+                        mesto = Brisanje(ref i, PP);
+                        if (mesto != -1) ii.Brisi(mesto); break;
                     case 9:
-                        obj = Brisanje(ref j, PP);
-                        if (obj != -1) jj.Brisi(obj); break;
+                        mesto = Brisanje(ref j, PP);
+                        if (mesto != -1) jj.Brisi(mesto); break;
                     case 10:
-                        obj = Brisanje(ref k, PP);
-                        if (obj != -1) kk.Brisi(obj); break;
+                        mesto = Brisanje(ref k, PP);
+                        if (mesto != -1) kk.Brisi(mesto); break;
                     case 11:
-                        obj = Brisanje(ref l, PP);
-                        if (obj != -1) ll.Brisi(obj); break;
+                        mesto = Brisanje(ref l, PP);
+                        if (mesto != -1) ll.Brisi(mesto); break;
                     case 12:
-                        obj = Brisanje(ref m, PP);
-                        if (obj != -1) mm.Brisi(obj); break;
+                        mesto = Brisanje(ref m, PP);
+                        if (mesto != -1) mm.Brisi(mesto); break;
                     case 13:
-                        obj = Brisanje(ref n, PP);
-                        if (obj != -1) nn.Brisi(obj); break;
+                        mesto = Brisanje(ref n, PP);
+                        if (mesto != -1) nn.Brisi(mesto); break;
                     case 14:
-                        obj = Brisanje(ref o, PP);
-                        if (obj != -1) oo.Brisi(obj); break;
+                        mesto = Brisanje(ref o, PP);
+                        if (mesto != -1) oo.Brisi(mesto); break;
                     case 15:
-                        obj = Brisanje(ref p, PP);
-                        if (obj != -1) pp.Brisi(obj); break;
+                        mesto = Brisanje(ref p, PP);
+                        if (mesto != -1) pp.Brisi(mesto); break;
                     case 16:
-                        obj = Brisanje(ref q, PP);
-                        if (obj != -1) qq.Brisi(obj); break;
+                        mesto = Brisanje(ref q, PP);
+                        if (mesto != -1) qq.Brisi(mesto); break;
                     case 17:
-                        obj = Brisanje(ref r, PP);
-                        if (obj != -1) rr.Brisi(obj); break;
+                        mesto = Brisanje(ref r, PP);
+                        if (mesto != -1) rr.Brisi(mesto); break;
                     case 18:
-                        obj = Brisanje(ref s, PP);
-                        if (obj != -1) ss.Brisi(obj); break;
+                        mesto = Brisanje(ref s, PP);
+                        if (mesto != -1) ss.Brisi(mesto); break;
                     case 19:
-                        obj = Brisanje(ref t, PP);
-                        if (obj != -1) tt.Brisi(obj); break;
+                        mesto = Brisanje(ref t, PP);
+                        if (mesto != -1) tt.Brisi(mesto); break;
                     case 20:
-                        obj = Brisanje(ref u, PP);
-                        if (obj != -1) uu.Brisi(obj); break;
+                        mesto = Brisanje(ref u, PP);
+                        if (mesto != -1) uu.Brisi(mesto); break;
                     case 21:
-                        obj = Brisanje(ref v, PP);
-                        if (obj != -1) vv.Brisi(obj); break;
+                        mesto = Brisanje(ref v, PP);
+                        if (mesto != -1) vv.Brisi(mesto); break;
                     case 22:
-                        obj = Brisanje(ref w, PP);
-                        if (obj != -1) ww.Brisi(obj); break;
+                        mesto = Brisanje(ref w, PP);
+                        if (mesto != -1) ww.Brisi(mesto); break;
                     case 23:
-                        obj = Brisanje(ref x, PP);
-                        if (obj != -1) xx.Brisi(obj); break;
+                        mesto = Brisanje(ref x, PP);
+                        if (mesto != -1) xx.Brisi(mesto); break;
                     case 24:
-                        obj = Brisanje(ref y, PP);
-                        if (obj != -1) yy.Brisi(obj); break;
+                        mesto = Brisanje(ref y, PP);
+                        if (mesto != -1) yy.Brisi(mesto); break;
                     case 25:
-                        obj = Brisanje(ref z, PP);
-                        if (obj != -1) zz.Brisi(obj); break;
+                        mesto = Brisanje(ref z, PP);
+                        if (mesto != -1) zz.Brisi(mesto); break;
                     case 26:
-                        obj = Brisanje(ref nla, PP);
-                        if (obj != -1) n0.Brisi(obj); break;
+                        mesto = Brisanje(ref nla, PP);
+                        if (mesto != -1) n0.Brisi(mesto); break;
                     case 27:
-                        obj = Brisanje(ref jdn, PP);
-                        if (obj != -1) j1.Brisi(obj); break;
+                        mesto = Brisanje(ref jdn, PP);
+                        if (mesto != -1) j1.Brisi(mesto); break;
                     case 28:
-                        obj = Brisanje(ref dva, PP);
-                        if (obj != -1) d2.Brisi(obj); break;
+                        mesto = Brisanje(ref dva, PP);
+                        if (mesto != -1) d2.Brisi(mesto); break;
                     case 29:
-                        obj = Brisanje(ref tri, PP);
-                        if (obj != -1) t3.Brisi(obj); break;
+                        mesto = Brisanje(ref tri, PP);
+                        if (mesto != -1) t3.Brisi(mesto); break;
                     case 30:
-                        obj = Brisanje(ref ctr, PP);
-                        if (obj != -1) c4.Brisi(obj); break;
+                        mesto = Brisanje(ref ctr, PP);
+                        if (mesto != -1) c4.Brisi(mesto); break;
                     case 31:
-                        obj = Brisanje(ref pet, PP);
-                        if (obj != -1) p5.Brisi(obj); break;
+                        mesto = Brisanje(ref pet, PP);
+                        if (mesto != -1) p5.Brisi(mesto); break;
                     case 32:
-                        obj = Brisanje(ref sst, PP);
-                        if (obj != -1) s6.Brisi(obj); break;
+                        mesto = Brisanje(ref sst, PP);
+                        if (mesto != -1) s6.Brisi(mesto); break;
                     case 33:
-                        obj = Brisanje(ref sem, PP);
-                        if (obj != -1) s7.Brisi(obj); break;
+                        mesto = Brisanje(ref sem, PP);
+                        if (mesto != -1) s7.Brisi(mesto); break;
                     case 34:
-                        obj = Brisanje(ref oam, PP);
-                        if (obj != -1) o8.Brisi(obj); break;
+                        mesto = Brisanje(ref oam, PP);
+                        if (mesto != -1) o8.Brisi(mesto); break;
                     case 35:
-                        obj = Brisanje(ref dvt, PP);
-                        if (obj != -1) d9.Brisi(obj); break;
+                        mesto = Brisanje(ref dvt, PP);
+                        if (mesto != -1) d9.Brisi(mesto); break;
                     case 36:
-                        obj = Brisanje(ref num, PP);
-                        if (obj != -1) numnum.Brisi(obj); break;
+                        mesto = Brisanje(ref num, PP);
+                        if (mesto != -1) numnum.Brisi(mesto); break;
                 }
             }
 
