@@ -32,16 +32,16 @@ namespace Pretraga2
         {
 			// Converts the item count into the zero-based index of the entry just added.
 			ListCount--;
-			string aa;
+			string drugo;
 			// Strings shorter than SLOJ have no second character and go into nista.
 			if (Sta.Length >= SLOJ) {
-				aa = Sta.Substring(1, 1);
+				drugo = Sta.Substring(1, 1);
 			}
 			else {
 				Upisi(ref nista, ListCount);
 				return;
 			}
-			switch (aa) {
+			switch (drugo) {
 				case "a":
 					Upisi(ref a, ListCount);
 					break;
@@ -164,14 +164,14 @@ namespace Pretraga2
         /// </summary>
         public long Pocni(string Sta, ref int[] niz, ref ListBox Lista, bool cont, string prvi, ref int PP)
         {
-            string aa;
+            string drugo;
             if (Sta.Length >= SLOJ)
             {
-                aa = Sta.Substring(1,1);
+                drugo = Sta.Substring(1,1);
             }
             else
                 return this.TraziNiz.TraziNiz(Sta, ref nista, ref Lista, ref niz, ref cont, prvi, ref PP);
-            switch (aa)
+            switch (drugo)
             {
                 case "a":
                     return this.TraziNiz.TraziNiz(Sta, ref a, ref Lista, ref niz, ref cont, prvi, ref PP);
